@@ -1256,6 +1256,18 @@ namespace NorvaRel
             return ms.ToArray();
         }
 
+        //Picture resource convert to byte array
+        private static byte[] imageToByteArray(System.Drawing.Bitmap imageIn)
+        {
+            // Each read of a picture resource gives a new bitmap that only the loaders hold. They
+            // reach this overload because the resources are typed Bitmap, so the bitmap is released
+            // once it is encoded. Callers outside this class get the overload above.
+            using (imageIn)
+            {
+                return imageToByteArray((System.Drawing.Image)imageIn);
+            }
+        }
+
 
         //Get images randomly
         public static byte[] GetImageRandomaly()
